@@ -1,0 +1,9 @@
+public class GameMgr
+{
+    public static GameMgr Instance;
+
+    public GameMgr()
+    {
+        Instance = this;
+    }
+}

@@ -1,0 +1,9 @@
+public class PlayerManager
+{
+    public static PlayerManager Instance;
+
+    public PlayerManager()
+    {
+        Instance = this;
+    }
+}

@@ -1,0 +1,9 @@
+public class SetManager
+{
+    public static SetManager Instance;
+
+    public SetManager()
+    {
+        Instance = this;
+    }
+}
