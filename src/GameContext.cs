@@ -23,8 +23,8 @@ public class GameContext : MonoBehaviour
             
             GameManager.SetPackage("com.driving.speed.car.dsc");
 
-            GameInterface garage = new GameInterfaceImp();
-            garage.SetInterface(garage);
+            GameInterface gameInterface = new GameInterfaceImp();
+            gameInterface.SetInterface(gameInterface);
             if (CarManager.Instance == null)
             {
                 // Sized by the number of car prefabs.
